@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Mailbox_Monitoring_Service.ServiceReference2 {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -699,6 +698,5 @@ namespace Mailbox_Monitoring_Service.ServiceReference2 {
             return ((CUser)(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591

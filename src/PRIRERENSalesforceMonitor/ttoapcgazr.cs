@@ -1,4 +1,3 @@
-namespace TTP_License_Monitor {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -712,4 +711,3 @@ namespace TTP_License_Monitor {
             this.getTestCaseAsync(cookie, testCaseNumber, summary, bDownloadAttachments, null);
         }
     }
-}

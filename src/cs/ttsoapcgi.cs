@@ -38,9 +38,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddEntityToFolderByRecordIDOperationCompleted(object arg) {
-        if ((this.dm != null)) {
+        if ((this.addEntityToFolderByRecordIDCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dm(this, new addEntityToFolderByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addEntityToFolderByRecordIDCompleted(this, new addEntityToFolderByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -89,9 +89,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnremoveEntityFromFolderByRecordIDOperationCompleted(object arg) {
-        if ((this.dn != null)) {
+        if ((this.removeEntityFromFolderByRecordIDCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dn(this, new removeEntityFromFolderByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.removeEntityFromFolderByRecordIDCompleted(this, new removeEntityFromFolderByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -137,9 +137,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetEntityListForFolderByRecordIDOperationCompleted(object arg) {
-        if ((this.dp != null)) {
+        if ((this.getEntityListForFolderByRecordIDCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dp(this, new getEntityListForFolderByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getEntityListForFolderByRecordIDCompleted(this, new getEntityListForFolderByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -179,9 +179,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetFolderPathSeparatorOperationCompleted(object arg) {
-        if ((this.dq != null)) {
+        if ((this.getFolderPathSeparatorCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dq(this, new getFolderPathSeparatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getFolderPathSeparatorCompleted(this, new getFolderPathSeparatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -221,9 +221,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetRootPublicFolderPathOperationCompleted(object arg) {
-        if ((this.dr != null)) {
+        if ((this.getRootPublicFolderPathCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dr(this, new getRootPublicFolderPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getRootPublicFolderPathCompleted(this, new getRootPublicFolderPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -263,9 +263,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetRootPrivateFolderPathOperationCompleted(object arg) {
-        if ((this.ds != null)) {
+        if ((this.getRootPrivateFolderPathCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ds(this, new getRootPrivateFolderPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getRootPrivateFolderPathCompleted(this, new getRootPrivateFolderPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1044,4 +1044,833 @@ public class CLinkedItem : COrderedItemWithDBRecordId {
             this.stateField = value;
         }
     }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CDefect))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestCase))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestRun))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CTask))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CUser))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CSystemBase))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CSystem))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CFolder))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CLink))]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CItemToTrack : CItemWithDBRecordId {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDefect : CItemToTrack {
+    
+    private long defectnumberField;
+    
+    private string summaryField;
+    
+    private string stateField;
+    
+    private CReportedByRecord[] reportedbylistField;
+    
+    /// <remarks/>
+    public long defectnumber {
+        get {
+            return this.defectnumberField;
+        }
+        set {
+            this.defectnumberField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string summary {
+        get {
+            return this.summaryField;
+        }
+        set {
+            this.summaryField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string state {
+        get {
+            return this.stateField;
+        }
+        set {
+            this.stateField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CReportedByRecord[] reportedbylist {
+        get {
+            return this.reportedbylistField;
+        }
+        set {
+            this.reportedbylistField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CReportedByRecord : CItemWithDBRecordId {
+    
+    private CFileAttachment[] attachmentlistField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CFileAttachment[] attachmentlist {
+        get {
+            return this.attachmentlistField;
+        }
+        set {
+            this.attachmentlistField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CFileAttachment {
+    
+    private string m_strFileNameField;
+    
+    private string m_strArchiveNameField;
+    
+    private byte[] m_pFileDataField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string m_strFileName {
+        get {
+            return this.m_strFileNameField;
+        }
+        set {
+            this.m_strFileNameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string m_strArchiveName {
+        get {
+            return this.m_strArchiveNameField;
+        }
+        set {
+            this.m_strArchiveNameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public byte[] m_pFileData {
+        get {
+            return this.m_pFileDataField;
+        }
+        set {
+            this.m_pFileDataField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTestCase : CItemToTrack {
+    
+    private long testcasenumberField;
+    
+    private string summaryField;
+    
+    private string stateField;
+    
+    private CFileAttachment[] attachmentlistField;
+    
+    /// <remarks/>
+    public long testcasenumber {
+        get {
+            return this.testcasenumberField;
+        }
+        set {
+            this.testcasenumberField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string summary {
+        get {
+            return this.summaryField;
+        }
+        set {
+            this.summaryField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string state {
+        get {
+            return this.stateField;
+        }
+        set {
+            this.stateField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CFileAttachment[] attachmentlist {
+        get {
+            return this.attachmentlistField;
+        }
+        set {
+            this.attachmentlistField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTestRun : CItemToTrack {
+    
+    private long testrunnumberField;
+    
+    private string summaryField;
+    
+    private string stateField;
+    
+    private long testcaserecordidField;
+    
+    private string testrunsetField;
+    
+    private CTestRunVariantField[] testVariantsField;
+    
+    private CFileAttachment[] attachmentlistField;
+    
+    /// <remarks/>
+    public long testrunnumber {
+        get {
+            return this.testrunnumberField;
+        }
+        set {
+            this.testrunnumberField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string summary {
+        get {
+            return this.summaryField;
+        }
+        set {
+            this.summaryField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string state {
+        get {
+            return this.stateField;
+        }
+        set {
+            this.stateField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public long testcaserecordid {
+        get {
+            return this.testcaserecordidField;
+        }
+        set {
+            this.testcaserecordidField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string testrunset {
+        get {
+            return this.testrunsetField;
+        }
+        set {
+            this.testrunsetField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CTestRunVariantField[] testVariants {
+        get {
+            return this.testVariantsField;
+        }
+        set {
+            this.testVariantsField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CFileAttachment[] attachmentlist {
+        get {
+            return this.attachmentlistField;
+        }
+        set {
+            this.attachmentlistField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTask : CItemToTrack {
+    
+    private string summaryField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string summary {
+        get {
+            return this.summaryField;
+        }
+        set {
+            this.summaryField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CUser : CItemToTrack {
+    
+    private string firstnameField;
+    
+    private string middleinitialsField;
+    
+    private string lastnameField;
+    
+    private string loginnameField;
+    
+    private string userLicenseField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string firstname {
+        get {
+            return this.firstnameField;
+        }
+        set {
+            this.firstnameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string middleinitials {
+        get {
+            return this.middleinitialsField;
+        }
+        set {
+            this.middleinitialsField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string lastname {
+        get {
+            return this.lastnameField;
+        }
+        set {
+            this.lastnameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string loginname {
+        get {
+            return this.loginnameField;
+        }
+        set {
+            this.loginnameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string userLicense {
+        get {
+            return this.userLicenseField;
+        }
+        set {
+            this.userLicenseField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CSystem))]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CSystemBase : CItemToTrack {
+    
+    private string systemnameField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string systemname {
+        get {
+            return this.systemnameField;
+        }
+        set {
+            this.systemnameField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CSystem : CSystemBase {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CFolder : CItemToTrack {
+    
+    private string nameField;
+    
+    private string pathField;
+    
+    private bool ispublicField;
+    
+    private long parentidField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string name {
+        get {
+            return this.nameField;
+        }
+        set {
+            this.nameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string path {
+        get {
+            return this.pathField;
+        }
+        set {
+            this.pathField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public bool ispublic {
+        get {
+            return this.ispublicField;
+        }
+        set {
+            this.ispublicField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public long parentid {
+        get {
+            return this.parentidField;
+        }
+        set {
+            this.parentidField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CLink : CItemToTrack {
+    
+    private CLinkedItem linkparentField;
+    
+    private CLinkedItem[] childListField;
+    
+    /// <remarks/>
+    public CLinkedItem linkparent {
+        get {
+            return this.linkparentField;
+        }
+        set {
+            this.linkparentField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CLinkedItem[] childList {
+        get {
+            return this.childListField;
+        }
+        set {
+            this.childListField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CFilter {
+    
+    private string nameField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string name {
+        get {
+            return this.nameField;
+        }
+        set {
+            this.nameField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTableColumn {
+    
+    private string nameField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string name {
+        get {
+            return this.nameField;
+        }
+        set {
+            this.nameField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CRecordListSoap {
+    
+    private CTableColumn[] columnlistField;
+    
+    private CRecordRowSoap[] recordsField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CTableColumn[] columnlist {
+        get {
+            return this.columnlistField;
+        }
+        set {
+            this.columnlistField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CRecordRowSoap[] records {
+        get {
+            return this.recordsField;
+        }
+        set {
+            this.recordsField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CRecordRowSoap {
+    
+    private CRecordData[] rowField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CRecordData[] row {
+        get {
+            return this.rowField;
+        }
+        set {
+            this.rowField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CRecordData {
+    
+    private string valueField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDefectEventDefinition : CEventDefinition {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestRunVariantField))]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestCaseVariantField))]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CMultiSelectDropdownField : CField {
+    
+    private CFieldValue[] valuesField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public CFieldValue[] values {
+        get {
+            return this.valuesField;
+        }
+        set {
+            this.valuesField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CTestCaseVariantField))]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTestRunVariantField : CMultiSelectDropdownField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTestCaseVariantField : CTestRunVariantField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CStringField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CIntegerField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDecimalField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CBooleanField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDateField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDateTimeField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CVersionField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDropdownField : CField {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.Xml.Serialization.SoapIncludeAttribute(typeof(CDefectEvent))]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CEvent : CItemWithDBRecordId {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDefectEvent : CEvent {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CSCCFileRecord : CItemWithDBRecordId {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CProjectDataOption {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CDatabaseTable {
+}
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:testtrack-interface")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class CTableField {
 }

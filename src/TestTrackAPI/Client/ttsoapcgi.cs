@@ -1,4 +1,3 @@
-namespace tttLicenseMonitor {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -577,4 +576,3 @@ namespace tttLicenseMonitor {
                         bDownloadAttachments}, this.editTestRunOperationCompleted, userState);
         }
     }
-}

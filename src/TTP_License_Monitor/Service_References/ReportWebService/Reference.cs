@@ -1,4 +1,3 @@
-namespace TTP_License_Monitor.ReportWebService {
     using System.Xml.Serialization;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -6,6 +5,21 @@ namespace TTP_License_Monitor.ReportWebService {
     
     
     public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:testtrack-interface#getFilterList", RequestNamespace="urn:testtrack-interface", ResponseNamespace="urn:testtrack-interface")]
+        [return: System.Xml.Serialization.SoapElementAttribute("pFilterList")]
+        public CFilter[] getFilterList(long cookie) {
+            object[] results = this.Invoke("getFilterList", new object[] {
+                        cookie});
+            return ((CFilter[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegingetFilterList(long cookie, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getFilterList", new object[] {
+                        cookie}, callback, asyncState);
+        }
         
         /// <remarks/>
         public CFilter[] EndgetFilterList(System.IAsyncResult asyncResult) {
@@ -28,9 +42,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetFilterListOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.getFilterListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new getFilterListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterListCompleted(this, new getFilterListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -73,9 +87,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetFilterListForTableOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.getFilterListForTableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new getFilterListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterListForTableCompleted(this, new getFilterListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -123,9 +137,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetRecordListForTableOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.getRecordListForTableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new getRecordListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRecordListForTableCompleted(this, new getRecordListForTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,9 +182,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetTestConfigOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.getTestConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new getTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTestConfigCompleted(this, new getTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +227,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetTestConfigByRecordIDOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.getTestConfigByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new getTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTestConfigByRecordIDCompleted(this, new getTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +272,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OnaddTestConfigOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.addTestConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new addTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTestConfigCompleted(this, new addTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +317,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OneditTestConfigOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.editTestConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new editTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestConfigCompleted(this, new editTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +362,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OneditTestConfigByRecordIDOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.editTestConfigByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new editTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTestConfigByRecordIDCompleted(this, new editTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +407,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OnsaveTestConfigOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.saveTestConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new saveTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveTestConfigCompleted(this, new saveTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,9 +452,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OndeleteTestConfigOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.deleteTestConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new deleteTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestConfigCompleted(this, new deleteTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +497,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OndeleteTestConfigByRecordIDOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.deleteTestConfigByRecordIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new deleteTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTestConfigByRecordIDCompleted(this, new deleteTestConfigByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +542,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OncancelSaveTestConfigOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.cancelSaveTestConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new cancelSaveTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelSaveTestConfigCompleted(this, new cancelSaveTestConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +584,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetAttachmentTypesOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.getAttachmentTypesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new getAttachmentTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAttachmentTypesCompleted(this, new getAttachmentTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,9 +629,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetEventDefinitionListOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.getEventDefinitionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new getEventDefinitionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEventDefinitionListCompleted(this, new getEventDefinitionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,10 +671,9 @@ namespace TTP_License_Monitor.ReportWebService {
         }
         
         private void OngetDefectEventDefinitionListOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getDefectEventDefinitionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new getDefectEventDefinitionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDefectEventDefinitionListCompleted(this, new getDefectEventDefinitionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
-}
