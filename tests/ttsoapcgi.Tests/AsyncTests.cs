@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Web.Services.Protocols;
 using Xunit;
@@ -21,9 +23,13 @@ public class AsyncTests : StandIn {
         addTaskCompletedEventArgs completed = null;
         Client.addTaskCompleted += (sender, e) => { completed = e; done.Set(); };
         object state = new object();
-        Client.addTaskAsync(Cookie, new CTask { summary = "Cancelled" }, state);
+        var silent = new TcpListener(IPAddress.Loopback, 0);
+        silent.Start();
+        Client.Url = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/";
+        Client.addTaskAsync(Cookie, new CTask { summary = "Never answered" }, state);
         Client.CancelAsync(state);
         Assert.True(done.WaitOne(10000));
+        silent.Stop();
         Assert.True(completed.Cancelled);
         Assert.Same(state, completed.UserState);
     }

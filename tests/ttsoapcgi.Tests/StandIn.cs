@@ -20,6 +20,7 @@ public abstract class StandIn : IDisposable {
         string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
         probe.Stop();
         server = new TestTrackServer.Server(url, path);
+        if (projectXml != null) File.Delete(path);
         server.Start();
         Client = new ttsoapcgi { Url = url };
     }
