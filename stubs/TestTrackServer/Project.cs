@@ -278,7 +278,7 @@ namespace TestTrackServer {
         }
 
         long Add(Table t, XElement sent) {
-            XElement x = Copy(sent);
+            XElement x = new XElement(sent);
             if (t.Required != null && string.IsNullOrEmpty(Text(x, t.Required)))
                 throw new Fault(t.Name + " not added: " + t.Required + " is missing");
             if (t.Name == "Folder") SetPath(x);
@@ -298,7 +298,7 @@ namespace TestTrackServer {
             XElement sent = call.Elements().Last();
             Record r = t.Name == "User" || t.Name == "Customer" ? Find(t, call, false) : ById(t, Long(sent, "recordid"));
             LockedHere(t, r, cookie);
-            XElement x = Copy(sent);
+            XElement x = new XElement(sent);
             Set(x, "recordid", r.Id);
             if (t.Number != null) Set(x, t.Number, Long(r.X, t.Number));
             if (t.Name == "Folder") SetPath(x);
@@ -411,10 +411,6 @@ namespace TestTrackServer {
         }
 
         // XML helpers: records are read and written by their elements' local names.
-        static XElement Copy(XElement x) {
-            return new XElement(x);
-        }
-
         static string Text(XElement e) {
             return e == null || (string)e.Attribute(Xsi + "nil") == "true" ? null : e.Value;
         }
