@@ -21,8 +21,9 @@ namespace TestTrackServer {
 
         class Table {
             public string Name, Number, Required;
+            public bool Unique;
             public List<Record> Rows = new List<Record>();
-            public Table(string name, string number, string required) { Name = name; Number = number; Required = required; }
+            public Table(string name, string number, string required, bool unique = false) { Name = name; Number = number; Required = required; Unique = unique; }
         }
 
         readonly Dictionary<string, Table> tables = new Dictionary<string, Table> {
@@ -30,10 +31,10 @@ namespace TestTrackServer {
             { "TestCase", new Table("Test Case", "testcasenumber", "summary") },
             { "TestRun", new Table("Test Run", "testrunnumber", "summary") },
             { "Task", new Table("Task", null, "summary") },
-            { "User", new Table("User", null, "lastname") },
-            { "Customer", new Table("Customer", null, "lastname") },
-            { "TestConfig", new Table("Test Config", null, "systemname") },
-            { "Folder", new Table("Folder", null, "name") },
+            { "User", new Table("User", null, "lastname", true) },
+            { "Customer", new Table("Customer", null, "lastname", true) },
+            { "TestConfig", new Table("Test Config", null, "systemname", true) },
+            { "Folder", new Table("Folder", null, "name", true) },
             { "Link", new Table("Links", null, null) },
         };
         readonly XElement definition;
@@ -186,13 +187,13 @@ namespace TestTrackServer {
             XElement parent = link.Element("linkparent");
             if (parent == null || Text(parent) == null || !Items(link.Element("childList")).Any())
                 throw new Fault("Links not added: a link needs a parent and at least one child");
-            foreach (XElement item in new[] { parent }.Concat(Items(link.Element("childList"))))
+            foreach (XElement item in LinkedItems(link))
                 ById(Named(Text(item, "tablename")), Long(item, "entityID"));
         }
 
         // Fills each linked item's number, summary and state in from the record it names.
         void FillLink(XElement link) {
-            foreach (XElement item in new[] { link.Element("linkparent") }.Concat(Items(link.Element("childList")))) {
+            foreach (XElement item in LinkedItems(link)) {
                 Table t = Named(Text(item, "tablename"));
                 Record r = t.Rows.FirstOrDefault(row => row.Id == Long(item, "entityID"));
                 if (r == null) continue;
@@ -205,8 +206,13 @@ namespace TestTrackServer {
         XElement LinksFor(string table, long id) {
             Table links = tables["Link"];
             return Array("pLinkList", "tns:CLink", links.Rows
-                .Where(r => new[] { r.X.Element("linkparent") }.Concat(Items(r.X.Element("childList"))).Any(i => Text(i, "tablename") == table && Long(i, "entityID") == id))
+                .Where(r => LinkedItems(r.X).Any(i => Text(i, "tablename") == table && Long(i, "entityID") == id))
                 .Select(r => Answer(links, r, "Item", new XElement("call"))));
+        }
+
+        // A link's parent, then its children.
+        static IEnumerable<XElement> LinkedItems(XElement link) {
+            return new[] { link.Element("linkparent") }.Concat(Items(link.Element("childList")));
         }
 
         static XElement LinkedItem(string name, string table, long id) {
@@ -284,7 +290,7 @@ namespace TestTrackServer {
             if (t.Name == "Folder") SetPath(x);
             if (t.Name == "Links") CheckLink(x);
             string key = Key(t, x);
-            if (t.Number == null && t.Name != "Task" && key != null && t.Rows.Any(r => Key(t, r.X) == key))
+            if (t.Unique && t.Rows.Any(r => Key(t, r.X) == key))
                 throw new Fault(t.Name + " not added: " + key + " exists already");
             long id = t.Rows.Select(r => r.Id).DefaultIfEmpty(0).Max() + 1;
             Set(x, "recordid", id);
