@@ -37,7 +37,7 @@
             if ((this.getFilterListOperationCompleted == null)) {
                 this.getFilterListOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFilterListOperationCompleted);
             }
-            this.InvokeAsync("getFilterList", new object[1] {
+            this.InvokeAsync("getFilterList", new object[] {
                         cookie}, this.getFilterListOperationCompleted, userState);
         }
         

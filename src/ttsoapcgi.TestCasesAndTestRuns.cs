@@ -10,7 +10,7 @@
             if ((this.getTestCaseOperationCompleted == null)) {
                 this.getTestCaseOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTestCaseOperationCompleted);
             }
-            this.InvokeAsync("getTestCase", new object[4] {
+            this.InvokeAsync("getTestCase", new object[] {
                         cookie,
                         testCaseNumber,
                         summary,
