@@ -4,7 +4,7 @@ using System.Threading;
 using System.Web.Services.Protocols;
 using Xunit;
 
-// Job 14: the Begin.../End... pairs, the ...Async calls with their ...Completed events, CancelAsync.
+// The Begin.../End... pairs, the ...Async calls with their ...Completed events, CancelAsync.
 public class AsyncTests : StandIn {
     [Fact]
     public void BeginEndAndAsyncCalls() {

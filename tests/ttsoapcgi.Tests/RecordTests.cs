@@ -2,7 +2,7 @@ using System.Linq;
 using System.Web.Services.Protocols;
 using Xunit;
 
-// One test a record job: each of its calls through ttsoapcgi against the stand-in.
+// One test a record type: each of its calls through ttsoapcgi against the stand-in.
 public class RecordTests : StandIn {
     [Fact]
     public void Defects() {
